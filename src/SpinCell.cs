@@ -1,0 +1,84 @@
+using System;
+using System.Windows.Forms;
+
+namespace BrataTo
+{
+	/// <summary>
+	/// 自定义Cell，用来处理编辑状态
+	/// </summary>
+    public class SpinCell : DataGridViewTextBoxCell
+	{
+		private SpinEditingControl dgvtbec;
+		private DataGridViewColumn dgvc;
+		private SpinColumn mdgvc;
+
+        public SpinCell()
+            : base()
+		{
+		}
+
+		public override void InitializeEditingControl(int rowIndex, 
+			object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+		{
+			try 
+			{
+				// Set the value of the editing control to the current cell value.
+				base.InitializeEditingControl(rowIndex, initialFormattedValue,
+					dataGridViewCellStyle);
+                dgvtbec = this.DataGridView.EditingControl as SpinEditingControl;
+
+				// A null or non-numeric cell value, such as the null a new row starts with, throws
+				// here. The empty catch then leaves the editor showing its previous value.
+				dgvtbec.Value = decimal.Parse(this.Value.ToString());
+                
+				dgvc=this.OwningColumn;
+
+				// Only a SpinColumn owner gets value-change forwarding; edits in other columns are
+				// not reported.
+				if(dgvc is SpinColumn)
+				{
+					mdgvc=dgvc as SpinColumn;
+					dgvtbec.ValueChanged+= new EventHandler(ctl_SpinEditingControlValueChanged);
+				}
+			} 
+			catch 
+			{
+			}
+
+		}
+
+		public void ctl_SpinEditingControlValueChanged(object sender, EventArgs e)
+		{
+			// The value is stored on the column before the event is raised, so handlers see the
+			// new number.
+			mdgvc.DataGridViewColumnTextValue=dgvtbec.Value;
+			mdgvc.SpinColumn_SpinCellValueChanged(sender,e);
+		}
+
+        public override System.Type EditType
+        {
+            get
+            {
+                // Return the type of the editing contol that SpinCell uses.
+                return typeof(SpinEditingControl);
+            }
+        }
+
+        public override System.Type ValueType
+        {
+            get
+            {
+                // Return the type of the value that SpinCell contains.
+                return typeof(decimal);
+            }
+        }
+
+        public override object DefaultNewRowValue
+        {
+            get
+            {
+                return null;
+            }
+        }
+	}
+}
