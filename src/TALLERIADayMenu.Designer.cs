@@ -6,12 +6,12 @@ namespace BrataTo
         /// 必需的设计器变量。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private TALLERIAMenu day_WanJia;
-        private TALLERIAMenu day_Wan;
-        private TALLERIAMenu Day_WuJIa;
-        private TALLERIAMenu day_Wu;
-        private TALLERIAMenu day_ZaoJia;
-        private TALLERIAMenu day_Zao;
+        private Menu day_WanJia;
+        private Menu day_Wan;
+        private Menu Day_WuJIa;
+        private Menu day_Wu;
+        private Menu day_ZaoJia;
+        private Menu day_Zao;
 
         public TALLERIADayMenu()
         {
@@ -21,32 +21,32 @@ namespace BrataTo
         /// <summary>
         /// 获取或设置早餐menu
         /// </summary>
-        public TALLERIAMenu Day_ZaoCan
+        public Menu Day_ZaoCan
         {
             get { return day_Zao; }
             set { day_Zao = value; }
         }
-        public TALLERIAMenu Day_ZaoJiaCan
+        public Menu Day_ZaoJiaCan
         {
             get { return day_ZaoJia; }
             set { day_ZaoJia = value; }
         }
-        public TALLERIAMenu Day_WuCan
+        public Menu Day_WuCan
         {
             get { return day_Wu; }
             set { day_Wu = value; }
         }
-        public TALLERIAMenu Day_WuJiaCan
+        public Menu Day_WuJiaCan
         {
             get { return Day_WuJIa; }
             set { Day_WuJIa = value; }
         }
-        public TALLERIAMenu Day_WanCan
+        public Menu Day_WanCan
         {
             get { return day_Wan; }
             set { day_Wan = value; }
         }
-        public TALLERIAMenu Day_WanJiaCan
+        public Menu Day_WanJiaCan
         {
             get { return day_WanJia; }
             set { day_WanJia = value; }
@@ -58,15 +58,15 @@ namespace BrataTo
         public void RefreshControl()
         {
             int num = 0;
-            foreach (TALLERIAMenu m in new TALLERIAMenu[] { day_Zao, day_ZaoJia, day_Wu, Day_WuJIa, day_Wan, day_WanJia })
+            foreach (Menu m in new Menu[] { day_Zao, day_ZaoJia, day_Wu, Day_WuJIa, day_Wan, day_WanJia })
             {
-                m.dgv.Dock = System.Windows.Forms.DockStyle.Top;
-                if (m.dgv.Visible)
+                m.dgvMenu.Dock = System.Windows.Forms.DockStyle.Top;
+                if (m.dgvMenu.Visible)
                 {
-                    num = System.Array.IndexOf(new TALLERIAMenu[] { day_Zao, day_ZaoJia, day_Wu, Day_WuJIa, day_Wan, day_WanJia }, m);
+                    num = System.Array.IndexOf(new Menu[] { day_Zao, day_ZaoJia, day_Wu, Day_WuJIa, day_Wan, day_WanJia }, m);
                 }
             }
-            new TALLERIAMenu[] { day_Zao, day_ZaoJia, day_Wu, Day_WuJIa, day_Wan, day_WanJia }[num].dgv.Dock = System.Windows.Forms.DockStyle.Fill;
+            new Menu[] { day_Zao, day_ZaoJia, day_Wu, Day_WuJIa, day_Wan, day_WanJia }[num].dgvMenu.Dock = System.Windows.Forms.DockStyle.Fill;
 
         }
         #endregion 公共方法
@@ -92,19 +92,19 @@ namespace BrataTo
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TALLERIADayMenu));
-            this.day_WanJia = new BrataTo.TALLERIAMenu();
-            this.day_Wan = new BrataTo.TALLERIAMenu();
-            this.Day_WuJIa = new BrataTo.TALLERIAMenu();
-            this.day_Wu = new BrataTo.TALLERIAMenu();
-            this.day_ZaoJia = new BrataTo.TALLERIAMenu();
-            this.day_Zao = new BrataTo.TALLERIAMenu();
+            this.day_WanJia = new BrataTo.Menu();
+            this.day_Wan = new BrataTo.Menu();
+            this.Day_WuJIa = new BrataTo.Menu();
+            this.day_Wu = new BrataTo.Menu();
+            this.day_ZaoJia = new BrataTo.Menu();
+            this.day_Zao = new BrataTo.Menu();
             this.SuspendLayout();
             // 
             // day_WanJia
             // 
             this.day_WanJia.BackColor = System.Drawing.Color.White;
             this.day_WanJia.Dock = System.Windows.Forms.DockStyle.Top;
-            this.day_WanJia.HeaderText = "晚加餐";
+            this.day_WanJia.MenuName = "晚加餐";
             this.day_WanJia.Location = new System.Drawing.Point(0, 327);
             this.day_WanJia.Name = "day_WanJia";
             this.day_WanJia.Size = new System.Drawing.Size(581, 75);
@@ -114,7 +114,7 @@ namespace BrataTo
             // 
             this.day_Wan.BackColor = System.Drawing.Color.White;
             this.day_Wan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.day_Wan.HeaderText = "晚餐";
+            this.day_Wan.MenuName = "晚餐";
             this.day_Wan.Location = new System.Drawing.Point(0, 252);
             this.day_Wan.Name = "day_Wan";
             this.day_Wan.Size = new System.Drawing.Size(581, 75);
@@ -124,7 +124,7 @@ namespace BrataTo
             // 
             this.Day_WuJIa.BackColor = System.Drawing.Color.White;
             this.Day_WuJIa.Dock = System.Windows.Forms.DockStyle.Top;
-            this.Day_WuJIa.HeaderText = "午加餐";
+            this.Day_WuJIa.MenuName = "午加餐";
             this.Day_WuJIa.Location = new System.Drawing.Point(0, 177);
             this.Day_WuJIa.Name = "Day_WuJIa";
             this.Day_WuJIa.Size = new System.Drawing.Size(581, 75);
@@ -134,7 +134,7 @@ namespace BrataTo
             // 
             this.day_Wu.BackColor = System.Drawing.Color.White;
             this.day_Wu.Dock = System.Windows.Forms.DockStyle.Top;
-            this.day_Wu.HeaderText = "午餐";
+            this.day_Wu.MenuName = "午餐";
             this.day_Wu.Location = new System.Drawing.Point(0, 116);
             this.day_Wu.Name = "day_Wu";
             this.day_Wu.Size = new System.Drawing.Size(581, 61);
@@ -144,7 +144,7 @@ namespace BrataTo
             // 
             this.day_ZaoJia.BackColor = System.Drawing.Color.White;
             this.day_ZaoJia.Dock = System.Windows.Forms.DockStyle.Top;
-            this.day_ZaoJia.HeaderText = "早加餐";
+            this.day_ZaoJia.MenuName = "早加餐";
             this.day_ZaoJia.Location = new System.Drawing.Point(0, 58);
             this.day_ZaoJia.Name = "day_ZaoJia";
             this.day_ZaoJia.Size = new System.Drawing.Size(581, 58);
@@ -154,7 +154,7 @@ namespace BrataTo
             // 
             this.day_Zao.BackColor = System.Drawing.Color.White;
             this.day_Zao.Dock = System.Windows.Forms.DockStyle.Top;
-            this.day_Zao.HeaderText = "早餐";
+            this.day_Zao.MenuName = "早餐";
             this.day_Zao.Location = new System.Drawing.Point(0, 0);
             this.day_Zao.Name = "day_Zao";
             this.day_Zao.Size = new System.Drawing.Size(581, 58);

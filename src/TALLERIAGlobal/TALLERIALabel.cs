@@ -1,0 +1,9 @@
+namespace TALLERIAGlobal
+{
+    /// <summary>
+    /// 标签控件
+    /// </summary>
+    public class TALLERIALabel : System.Windows.Forms.Label
+    {
+    }
+}

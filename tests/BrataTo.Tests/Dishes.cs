@@ -1,0 +1,61 @@
+using System.Data;
+using System.Windows.Forms;
+using TALLERIAGlobal;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BrataTo.Tests
+{
+    /// <summary>
+    /// The host's part: BillfareInfo.DtBillfare and a shown form holding the control.
+    /// </summary>
+    static class Dishes
+    {
+        public static readonly string[] Nutrients = { "energy_kcal", "protein", "fattiness", "glucide", "MUFA", "PUFA", "Cholesterol", "Diet_fiber", "Ca", "Fe", "Zn", "Se", "Vitamin_A", "Carotene", "vitamin_E_total", "Thiamin", "Riboflavin", "Vitamin_B6", "Vitamin_C", "Folate" };
+
+        /// <summary>
+        /// Dishes 3 "炒青菜" and 10 "红烧肉" (composeFood of 30 characters), at a reference weight of 100 g;
+        /// nutrient i is worth 200 + i.
+        /// </summary>
+        public static DataTable Load()
+        {
+            DataTable t = new DataTable();
+            foreach (string c in new[] { "id", "cpname", "composeFood", "category", "cookery", "facture", "wxts", "weight" })
+                t.Columns.Add(c);
+            foreach (string c in Nutrients)
+                t.Columns.Add(c);
+            Add(t, "3", "炒青菜", "青菜,油", "2");
+            Add(t, "10", "红烧肉", "五花肉,冰糖,酱油,料酒,葱,姜,八角,桂皮,香叶,干辣椒,盐", "3");
+            BillfareInfo.DtBillfare = t;
+            return t;
+        }
+
+        static void Add(DataTable t, string id, string name, string food, string category)
+        {
+            DataRow r = t.NewRow();
+            r["id"] = id; r["cpname"] = name; r["composeFood"] = food; r["category"] = category;
+            r["cookery"] = "炒"; r["facture"] = "自制"; r["wxts"] = "趁热"; r["weight"] = "100";
+            for (int i = 0; i < Nutrients.Length; i++)
+                r[Nutrients[i]] = (200 + i).ToString();
+            t.Rows.Add(r);
+        }
+
+        /// <summary>
+        /// Shows a form holding the control (and the tree the drop handlers look up).
+        /// </summary>
+        public static Form Show(Control control, TreeView tree = null)
+        {
+            Form form = new Form { Width = 800, Height = 700 };
+            form.Controls.Add(control);
+            if (tree != null)
+            {
+                tree.Dock = DockStyle.Right;
+                form.Controls.Add(tree);
+            }
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
