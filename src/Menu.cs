@@ -272,11 +272,11 @@ namespace BrataTo
         {
             try
             {
-                // Only alMain is searched. The first entry containing the row's id text is
+                // Only alMain is searched. The entry whose id part equals the row's id is
                 // rewritten to "id：newWeight", for example "12：200".
                 for (int i = 0; i < alMain.Count; i++)
                 {
-                    if (alMain[i].ToString().IndexOf(dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString()) >= 0)
+                    if (alMain[i].ToString().Split('：')[0] == dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString())
                     {
                         alMain[i] = dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString() + "：" + dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
                         break;

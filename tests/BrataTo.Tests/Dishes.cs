@@ -1,4 +1,6 @@
 using System.Data;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using TALLERIAGlobal;
 using Xunit;
@@ -56,6 +58,18 @@ namespace BrataTo.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// A left click on a cell, handed to the grid as the mouse hands it: down, then up.
+        /// </summary>
+        public static void Click(DataGridView grid, int row, int column)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
+            Application.DoEvents();
         }
     }
 }
