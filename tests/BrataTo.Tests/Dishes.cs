@@ -1,4 +1,7 @@
+using System;
 using System.Data;
+using System.Data.Common;
+using System.IO;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -58,6 +61,58 @@ namespace BrataTo.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// Makes the test's SQLite file (App.config names it) from the shipped schema and fills it,
+        /// each row given as a table name and its values.
+        /// </summary>
+        public static void Database(params object[][] rows)
+        {
+            File.Delete("menu-tests.db");
+            DbProviderFactory factory = DbProviderFactories.GetFactory("Mono.Data.Sqlite");
+            using (DbConnection connection = factory.CreateConnection())
+            {
+                connection.ConnectionString = "Data Source=menu-tests.db";
+                connection.Open();
+                DbCommand command = connection.CreateCommand();
+                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HXLJDBAceess", "schema.sql"));
+                command.ExecuteNonQuery();
+                foreach (object[] row in rows)
+                {
+                    command = connection.CreateCommand();
+                    string[] names = new string[row.Length - 1];
+                    for (int i = 1; i < row.Length; i++)
+                    {
+                        DbParameter p = command.CreateParameter();
+                        p.ParameterName = names[i - 1] = "@p" + i;
+                        p.Value = row[i];
+                        command.Parameters.Add(p);
+                    }
+                    command.CommandText = "insert into " + row[0] + " values (" + string.Join(", ", names) + ")";
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs read on the first modal form of type T that opens, then closes it.
+        /// </summary>
+        public static void WhenShown<T>(Action<T> read) where T : Form
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible)
+                    {
+                        Application.Idle -= idle;
+                        read((T)f);
+                        f.Close();
+                        return;
+                    }
+            };
+            Application.Idle += idle;
         }
 
         /// <summary>
