@@ -47,6 +47,29 @@ namespace BrataTo.Tests
         }
 
         /// <summary>
+        /// The host's tree: the category "热菜" with one leaf per dish, whose Tag is its DataRow.
+        /// </summary>
+        public static TreeView Tree(DataTable dishes)
+        {
+            TreeView tree = new TreeView { Name = "treeView1" };
+            TreeNode category = tree.Nodes.Add("热菜");
+            foreach (DataRow row in dishes.Rows)
+                category.Nodes.Add(row["cpname"].ToString()).Tag = row;
+            return tree;
+        }
+
+        /// <summary>
+        /// Drags the tree's selected node onto the target and drops it there.
+        /// </summary>
+        public static void Drop(Control target, TreeView tree)
+        {
+            DragEventArgs e = new DragEventArgs(new DataObject(tree.SelectedNode), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
+            foreach (string name in new[] { "OnDragEnter", "OnDragDrop" })
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { e });
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Shows a form holding the control (and the tree the drop handlers look up).
         /// </summary>
         public static Form Show(Control control, TreeView tree = null)
