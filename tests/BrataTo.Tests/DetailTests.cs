@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using TALLERIAGlobal;
 using Xunit;
@@ -27,31 +28,26 @@ namespace BrataTo.Tests
             using (Dishes.Show(menu))
             {
                 menu.SetBillfare("｛3：150｝＋｛10：100｝");
-                frmBillfareInfomation shown = null;
+                string[] texts = null;
                 string[] nutrients = new string[20];
-                object[,] ingredients = new object[2, 3];
+                object[,] ingredients = null;
                 string header = null;
+                // Read while shown, asserted after: Menu's catch would swallow a failed assert.
                 Dishes.WhenShown<frmBillfareInfomation>(f =>
                 {
-                    shown = f;
-                    Assert.Equal("热菜", Text(f, "textBox1"));
-                    Assert.Equal("炒青菜", Text(f, "textBox2"));
-                    Assert.Equal("炒", Text(f, "textBox3"));
-                    Assert.Equal("自制", Text(f, "textBox6"));
-                    Assert.Equal("趁热", Text(f, "textBox7"));
+                    texts = new[] { "textBox1", "textBox2", "textBox3", "textBox6", "textBox7", "talleriaLabel238" }.Select(n => Text(f, n)).ToArray();
                     DataGridView grid = (DataGridView)f.Controls.Find("talleriaDataGridView1", true)[0];
-                    Assert.Equal(2, grid.Rows.Count);
-                    for (int r = 0; r < 2; r++)
+                    ingredients = new object[grid.Rows.Count, 3];
+                    for (int r = 0; r < grid.Rows.Count; r++)
                         for (int c = 0; c < 3; c++)
                             ingredients[r, c] = grid.Rows[r].Cells[c].Value;
                     header = grid.Columns[2].HeaderText;
                     int[] labels = { 218, 216, 214, 212, 210, 208, 206, 204, 188, 186, 184, 182, 180, 178, 176, 174, 172, 170, 168, 166 };
                     for (int i = 0; i < 20; i++)
                         nutrients[i] = Text(f, "talleriaLabel" + labels[i]);
-                    Assert.Equal("注：150克炒青菜中的含量", Text(f, "talleriaLabel238"));
                 });
                 Dishes.Click(menu.dgvMenu, 0, 0);
-                Assert.NotNull(shown);
+                Assert.Equal(new[] { "热菜", "炒青菜", "炒", "自制", "趁热", "注：150克炒青菜中的含量" }, texts);
                 Assert.Equal(new object[,] { { "青菜", "60", "90.0" }, { "油", "40", "60.0" } }, ingredients);
                 Assert.Equal("150克对应原料含量", header);
                 Assert.Equal("300", nutrients[0]);
