@@ -21,7 +21,6 @@ namespace BrataTo.Example
                     node.Nodes.Add(dish["cpname"].ToString()).Tag = dish;
             }
             treeView1.ExpandAll();
-            weekMenuInfo1.DeleteWeekBillfare += delegate { };
             weekMenuInfo1.DayOne.ZaoCan.SetBillfare("｛1：150｝＋［2：100］");
         }
 

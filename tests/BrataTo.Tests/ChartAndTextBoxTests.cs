@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.PieChart;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,10 +37,10 @@ namespace BrataTo.Tests
                 TextBox other = new TextBox { Top = 100 };
                 form.Controls.Add(other);
                 other.Focus();
-                typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+                Dishes.Raise(box, "OnMouseHover", System.EventArgs.Empty);
                 Assert.True(box.Focused);
                 Assert.Equal(Color.LightYellow, box.BackColor);
-                typeof(Control).GetMethod("OnMouseLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
+                Dishes.Raise(box, "OnMouseLeave", System.EventArgs.Empty);
                 Assert.Equal(Color.White, box.BackColor);
             }
         }

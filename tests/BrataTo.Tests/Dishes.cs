@@ -17,10 +17,10 @@ namespace BrataTo.Tests
     /// </summary>
     static class Dishes
     {
-        public static readonly string[] Nutrients = { "energy_kcal", "protein", "fattiness", "glucide", "MUFA", "PUFA", "Cholesterol", "Diet_fiber", "Ca", "Fe", "Zn", "Se", "Vitamin_A", "Carotene", "vitamin_E_total", "Thiamin", "Riboflavin", "Vitamin_B6", "Vitamin_C", "Folate" };
+        static readonly string[] Nutrients = { "energy_kcal", "protein", "fattiness", "glucide", "MUFA", "PUFA", "Cholesterol", "Diet_fiber", "Ca", "Fe", "Zn", "Se", "Vitamin_A", "Carotene", "vitamin_E_total", "Thiamin", "Riboflavin", "Vitamin_B6", "Vitamin_C", "Folate" };
 
         /// <summary>
-        /// Dishes 3 "炒青菜" and 10 "红烧肉" (composeFood of 30 characters), at a reference weight of 100 g;
+        /// Dishes 3 "炒青菜" and 10 "红烧肉" (composeFood of 31 characters), at a reference weight of 100 g;
         /// nutrient i is worth 200 + i.
         /// </summary>
         public static DataTable Load()
@@ -64,8 +64,8 @@ namespace BrataTo.Tests
         public static void Drop(Control target, TreeView tree)
         {
             DragEventArgs e = new DragEventArgs(new DataObject(tree.SelectedNode), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move);
-            foreach (string name in new[] { "OnDragEnter", "OnDragDrop" })
-                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { e });
+            Raise(target, "OnDragEnter", e);
+            Raise(target, "OnDragDrop", e);
             Application.DoEvents();
         }
 
@@ -145,9 +145,17 @@ namespace BrataTo.Tests
         {
             Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
             MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
-            foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(DataGridView).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { e });
+            Raise(grid, "OnMouseDown", e);
+            Raise(grid, "OnMouseUp", e);
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Raises one of the control's own events through its protected handler, as Windows Forms does.
+        /// </summary>
+        public static void Raise(Control target, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { e });
         }
     }
 }
