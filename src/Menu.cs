@@ -73,14 +73,13 @@ namespace BrataTo
                     }
                 }
             }
-            // Main dishes are always added before the other dishes. The delete handler relies on
-            // this order when it removes by row index from alMain.
+            // Main dishes are always added before the other dishes.
             int numberRowIndex = 0;
             for (int i = 0; i < alMain.Count; i++)
             {
                 // Each row is added before its dish is looked up in BillfareInfo.DtBillfare. If
-                // the id is not found, Select(...)[0] throws and the catch leaves a partly filled
-                // row in the grid.
+                // the id is not found, Select(...)[0] throws and the catch removes the partly
+                // filled row from the grid; its entry stays in alMain.
                 try
                 {
                     numberRowIndex = dataGridView1.Rows.Add();
@@ -103,7 +102,7 @@ namespace BrataTo
                     dataGridView1.Rows[numberRowIndex].Cells[3].ToolTipText = "单击删除";
                     dataGridView1.Rows[numberRowIndex].Cells[4].Value = alMain[i].ToString().Split('：')[0];
                 }
-                catch { }
+                catch { dataGridView1.Rows.RemoveAt(numberRowIndex); }
             }
             for (int i = 0; i < alNotMain.Count; i++)
             {
@@ -126,6 +125,7 @@ namespace BrataTo
                 }
                 catch
                 {
+                    dataGridView1.Rows.RemoveAt(numberRowIndex);
                 }
             }
             dataGridView1.Columns[0].Width = 150;
@@ -190,7 +190,7 @@ namespace BrataTo
                     dataGridView1.Rows[numberRowIndex].Cells[3].ToolTipText = "单击删除";
                     dataGridView1.Rows[numberRowIndex].Cells[4].Value = alMain[i].ToString().Split('：')[0];
                 }
-                catch { }
+                catch { dataGridView1.Rows.RemoveAt(numberRowIndex); }
             }
             for (int i = 0; i < alNotMain.Count; i++)
             {
@@ -213,6 +213,7 @@ namespace BrataTo
                 }
                 catch
                 {
+                    dataGridView1.Rows.RemoveAt(numberRowIndex);
                 }
             }
             // Same height rule as SetBillfare: rows × 30 + 45.
@@ -272,15 +273,13 @@ namespace BrataTo
         {
             try
             {
-                // Only alMain is searched. The entry whose id part equals the row's id is
+                // The entry whose id part equals the row's id, in alMain or else in alNotMain, is
                 // rewritten to "id：newWeight", for example "12：200".
-                for (int i = 0; i < alMain.Count; i++)
+                int i;
+                ArrayList list = FindBillfareEntry(dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString(), out i);
+                if (list != null)
                 {
-                    if (alMain[i].ToString().Split('：')[0] == dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString())
-                    {
-                        alMain[i] = dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString() + "：" + dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
-                        break;
-                    }
+                    list[i] = dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString() + "：" + dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
                 }
                 // The owner is notified through DeleteBillfare after every weight change as well
                 // as after deletes, so it can recompute totals.
@@ -289,6 +288,26 @@ namespace BrataTo
             catch
             {
             }
+        }
+
+        /// <summary>
+        /// Finds the entry "id：grams" whose id part equals billfareID, in alMain first, then in
+        /// alNotMain. Returns the list that holds it, with its index, or null.
+        /// </summary>
+        private ArrayList FindBillfareEntry(string billfareID, out int index)
+        {
+            foreach (ArrayList list in new ArrayList[] { alMain, alNotMain })
+            {
+                for (index = 0; index < list.Count; index++)
+                {
+                    if (list[index].ToString().Split('：')[0] == billfareID)
+                    {
+                        return list;
+                    }
+                }
+            }
+            index = -1;
+            return null;
         }
 
         private bool canDelete = true;
@@ -316,14 +335,18 @@ namespace BrataTo
                     // Column 3 is the delete image. A single click removes the dish.
                     if (e.ColumnIndex == 3)
                     {
-                        if (alMain.Count > 0)
+                        if (alMain.Count > 0 || alNotMain.Count > 0)
                         {
                             try
                             {
-                                // Removal by row index matches alMain only for the main rows added
-                                // first. For rows past alMain.Count, RemoveAt throws and the inner
-                                // catch skips the list update.
-                                alMain.RemoveAt(e.RowIndex);
+                                // The entry is found by the row's id, not by its index: the rows of
+                                // alNotMain and dishes dropped after them don't line up with alMain.
+                                int i;
+                                ArrayList list = FindBillfareEntry(dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString(), out i);
+                                if (list != null)
+                                {
+                                    list.RemoveAt(i);
+                                }
                             }
                             catch
                             {
@@ -472,6 +495,7 @@ namespace BrataTo
                         talleriaLabel32.Text = "注：" + dataGridView1.Rows[e.RowIndex].Cells[1].Value + "克" + dataGridView1.Rows[e.RowIndex].Cells[0].Value + "中的含量";
 
                         frminfo.ShowDialog();
+                        frminfo.Dispose();
                     }
                 }
             }

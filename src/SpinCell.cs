@@ -27,9 +27,11 @@ namespace BrataTo
 					dataGridViewCellStyle);
                 dgvtbec = this.DataGridView.EditingControl as SpinEditingControl;
 
-				// A null or non-numeric cell value, such as the null a new row starts with, throws
-				// here. The empty catch then leaves the editor showing its previous value.
-				dgvtbec.Value = decimal.Parse(this.Value.ToString());
+				// A null or non-numeric cell value, such as the null a new row starts with, shows
+				// as 0, so the editor never keeps a previous cell's value.
+				decimal value;
+				decimal.TryParse(Convert.ToString(this.Value), out value);
+				dgvtbec.Value = value;
                 
 				dgvc=this.OwningColumn;
 
@@ -38,6 +40,8 @@ namespace BrataTo
 				if(dgvc is SpinColumn)
 				{
 					mdgvc=dgvc as SpinColumn;
+					// Removed first, so that an edit started again on this cell adds it only once.
+					dgvtbec.ValueChanged-= new EventHandler(ctl_SpinEditingControlValueChanged);
 					dgvtbec.ValueChanged+= new EventHandler(ctl_SpinEditingControlValueChanged);
 				}
 			} 
@@ -45,6 +49,19 @@ namespace BrataTo
 			{
 			}
 
+		}
+
+		/// <summary>
+		/// The grid reuses one editing control for every cell, so this cell's handler is removed
+		/// when its edit ends.
+		/// </summary>
+		public override void DetachEditingControl()
+		{
+			if (dgvtbec != null)
+			{
+				dgvtbec.ValueChanged -= new EventHandler(ctl_SpinEditingControlValueChanged);
+			}
+			base.DetachEditingControl();
 		}
 
 		public void ctl_SpinEditingControlValueChanged(object sender, EventArgs e)

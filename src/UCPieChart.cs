@@ -96,10 +96,13 @@ namespace BrataTo
             this.m_panelDrawing.InitialAngle = -30;
             this.m_panelDrawing.SliceRelativeHeight = 0.25f;
             // Keeps the unscaled fat amount so the energy figures below use it, while the chart
-            // draws the 1.9-scaled value.
+            // draws a copy with the 1.9-scaled value; the caller's array stays as it was given.
             decimal e = values[1];
+            decimal[] given = values;
+            values = (decimal[])values.Clone();
             values[1] = values[1] * Convert.ToDecimal(1.9);
             SetValues();
+            values = given;
             SetPieDisplacements();
             SetColors();
             SetTexts();

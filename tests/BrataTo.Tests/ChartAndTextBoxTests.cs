@@ -21,6 +21,9 @@ namespace BrataTo.Tests
                 Assert.StartsWith("脂肪供能：90.00kcal\r\n所占比例：24.32%", chart.ToolTips[1]);
                 Assert.StartsWith("碳水化合物供能：200.00kcal\r\n所占比例：54.05%", chart.ToolTips[2]);
                 string[] before = (string[])chart.ToolTips.Clone();
+                pie.UpdateChart();
+                Assert.Equal(new decimal[] { 20, 19, 50 }, chart.Values);
+                Assert.Equal(new decimal[] { 20, 10, 50 }, pie.Values);
 
                 pie.Values = new decimal[] { 0, 0, 0 };
                 pie.UpdateChart();

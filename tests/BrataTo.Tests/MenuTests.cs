@@ -33,6 +33,11 @@ namespace BrataTo.Tests
                 Assert.Equal("红烧肉", grid.Rows[0].Cells[0].Value);
                 Assert.Equal(1 * 30 + 45, menu.Height);
                 Assert.Equal(77, grid.Columns[2].Width);
+
+                // Dishes missing from the table leave no row behind.
+                menu.SetBillfare("｛99：100｝＋［98：1］＋［3：80］");
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("3", grid.Rows[0].Cells[4].Value);
             }
         }
 
@@ -55,6 +60,13 @@ namespace BrataTo.Tests
                 grid.EndEdit();
                 Assert.Equal(new object[] { "3：100", "10：250" }, menu.alMain.ToArray());
                 Assert.True(raised > 0);
+
+                menu.SetBillfare("｛3：100｝＋［10：80］");
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                grid.EditingControl.Text = "90";
+                grid.EndEdit();
+                Assert.Equal(new object[] { "3：100" }, menu.alMain.ToArray());
+                Assert.Equal(new object[] { "10：90" }, menu.alNotMain.ToArray());
             }
         }
 
@@ -74,6 +86,11 @@ namespace BrataTo.Tests
                 Assert.Equal("10", menu.dgvMenu.Rows[0].Cells[4].Value);
                 Assert.Equal(1 * 30 + 58, menu.Height);
                 Assert.Equal(1, raised);
+
+                menu.SetBillfare("｛3：100｝＋［10：80］");
+                Dishes.Click(menu.dgvMenu, 1, 3);
+                Assert.Equal(new object[] { "3：100" }, menu.alMain.ToArray());
+                Assert.Empty(menu.alNotMain);
             }
         }
 
