@@ -335,22 +335,19 @@ namespace BrataTo
                     // Column 3 is the delete image. A single click removes the dish.
                     if (e.ColumnIndex == 3)
                     {
-                        if (alMain.Count > 0 || alNotMain.Count > 0)
+                        try
                         {
-                            try
+                            // The entry is found by the row's id, not by its index: the rows of
+                            // alNotMain and dishes dropped after them don't line up with alMain.
+                            int i;
+                            ArrayList list = FindBillfareEntry(dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString(), out i);
+                            if (list != null)
                             {
-                                // The entry is found by the row's id, not by its index: the rows of
-                                // alNotMain and dishes dropped after them don't line up with alMain.
-                                int i;
-                                ArrayList list = FindBillfareEntry(dataGridView1.Rows[e.RowIndex].Cells[4].Value.ToString(), out i);
-                                if (list != null)
-                                {
-                                    list.RemoveAt(i);
-                                }
+                                list.RemoveAt(i);
                             }
-                            catch
-                            {
-                            }
+                        }
+                        catch
+                        {
                         }
                         dataGridView1.Rows.Remove(dataGridView1.Rows[e.RowIndex]);
                         // After a delete the height is recomputed with +58, not the +45 used by
