@@ -325,11 +325,12 @@ namespace BrataTo
 
         private void DayMenu_DragDrop(object sender, DragEventArgs e)
         {
+            Menu menu = null;
+            int rowIndex = -1;
             try
             {
                 // The tree is looked up by the name "treeView1" anywhere on the parent form. If
-                // none exists, indexing the empty result throws, and the catch below silently
-                // drops the drop.
+                // none exists, indexing the empty result throws, and the catch below tells the user.
                 System.Windows.Forms.TreeView treeView1 = this.FindForm().Controls.Find("treeView1", true)[0] as TreeView; ;
 
                 TreeNode node = treeView1.SelectedNode;
@@ -340,10 +341,10 @@ namespace BrataTo
                     return;
                 }
                 // The dish row must be in the node's Tag with columns id, cpname and composeFood.
-                // Otherwise the indexers throw and the outer catch swallows the drop.
+                // Otherwise the indexers throw and the outer catch takes the drop back.
                 System.Data.DataRow dr = node.Tag as System.Data.DataRow;
 
-                Menu menu = GetBottomMenu();
+                menu = GetBottomMenu();
                 // A drop is refused as soon as the target meal already has one row, so each meal
                 // holds at most one dish.
                 if (menu.dgvMenu.Rows.Count >= 1)
@@ -360,7 +361,7 @@ namespace BrataTo
                     return;
                 }
 
-                int rowIndex = menu.dgvMenu.Rows.Add();
+                rowIndex = menu.dgvMenu.Rows.Add();
                 menu.dgvMenu.Rows[rowIndex].Cells[0].Value = dr["cpname"].ToString();
                 // New dishes start at a weight of 100. Cell 1 is the editable weight.
                 menu.dgvMenu.Rows[rowIndex].Cells[1].Value = 100;
@@ -385,8 +386,17 @@ namespace BrataTo
                 menu.dgvMenu.CurrentCell = menu.dgvMenu.Rows[rowIndex].Cells[1];
                 menu.dgvMenu.BeginEdit(true);
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                // A drop that fails before the dish's id is in place removes the row it began,
+                // and the user is told why.
+                if (rowIndex < 0 || menu.dgvMenu.Rows[rowIndex].Cells[4].Value == null)
+                {
+                    if (rowIndex >= 0)
+                        menu.dgvMenu.Rows.RemoveAt(rowIndex);
+                    new TALLERIAGlobal.frmMessageBox().ShowMessage("菜肴添加失败：" + ex.Message);
+                }
+            }
         }
         //菜肴是否已经存在
         private bool IsExistBillfare(Menu menu, string billfareID)

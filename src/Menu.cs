@@ -564,6 +564,7 @@ namespace BrataTo
 
         private void dataGridView1_DragDrop(object sender, DragEventArgs e)
         {
+            int index = -1;
             try
             {
                 // The snapshot is built only on the first drop into this control. Later drops
@@ -615,7 +616,7 @@ namespace BrataTo
                         f.ShowDialog();
                         return;
                     }
-                    int index = this.dgvMenu.Rows.Add();
+                    index = this.dgvMenu.Rows.Add();
                     dgvMenu.Rows[index].Cells[0].Value = dr["cpname"].ToString();
                     dgvMenu.Rows[index].Cells[0].ToolTipText = "点击查看详细信息";
                     // New dishes start at 100 g, matching the "id：100" entry added to alMain
@@ -640,8 +641,16 @@ namespace BrataTo
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                // A drop that fails before the dish's id is in place removes the row it began,
+                // and the user is told why.
+                if (index < 0 || dgvMenu.Rows[index].Cells[4].Value == null)
+                {
+                    if (index >= 0)
+                        dgvMenu.Rows.RemoveAt(index);
+                    new frmMessageBox().ShowMessage("菜肴添加失败：" + ex.Message);
+                }
             }
         }
     }
