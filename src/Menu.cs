@@ -421,51 +421,51 @@ namespace BrataTo
                             dgvInfo.Rows[index].Cells[1].Value = dtInfo.Rows[i][1].ToString().Trim();
                         }
 
-                        TALLERIALabel talleriaLabel9 = frminfo.Controls.Find("talleriaLabel218", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel10 = frminfo.Controls.Find("talleriaLabel216", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel11 = frminfo.Controls.Find("talleriaLabel214", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel12 = frminfo.Controls.Find("talleriaLabel212", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel13 = frminfo.Controls.Find("talleriaLabel210", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel14 = frminfo.Controls.Find("talleriaLabel208", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel15 = frminfo.Controls.Find("talleriaLabel206", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel16 = frminfo.Controls.Find("talleriaLabel204", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel17 = frminfo.Controls.Find("talleriaLabel188", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel18 = frminfo.Controls.Find("talleriaLabel186", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel19 = frminfo.Controls.Find("talleriaLabel184", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel20 = frminfo.Controls.Find("talleriaLabel182", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel21 = frminfo.Controls.Find("talleriaLabel180", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel22 = frminfo.Controls.Find("talleriaLabel178", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel23 = frminfo.Controls.Find("talleriaLabel176", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel24 = frminfo.Controls.Find("talleriaLabel174", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel25 = frminfo.Controls.Find("talleriaLabel172", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel26 = frminfo.Controls.Find("talleriaLabel170", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel27 = frminfo.Controls.Find("talleriaLabel168", true)[0] as TALLERIALabel;
-                        TALLERIALabel talleriaLabel28 = frminfo.Controls.Find("talleriaLabel166", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblEnergy = frminfo.Controls.Find("talleriaLabel218", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblProtein = frminfo.Controls.Find("talleriaLabel216", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblFattiness = frminfo.Controls.Find("talleriaLabel214", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblGlucide = frminfo.Controls.Find("talleriaLabel212", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblMUFA = frminfo.Controls.Find("talleriaLabel210", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblPUFA = frminfo.Controls.Find("talleriaLabel208", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblCholesterol = frminfo.Controls.Find("talleriaLabel206", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblDietFiber = frminfo.Controls.Find("talleriaLabel204", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblCa = frminfo.Controls.Find("talleriaLabel188", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblFe = frminfo.Controls.Find("talleriaLabel186", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblZn = frminfo.Controls.Find("talleriaLabel184", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblSe = frminfo.Controls.Find("talleriaLabel182", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblVitaminA = frminfo.Controls.Find("talleriaLabel180", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblCarotene = frminfo.Controls.Find("talleriaLabel178", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblVitaminE = frminfo.Controls.Find("talleriaLabel176", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblThiamin = frminfo.Controls.Find("talleriaLabel174", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblRiboflavin = frminfo.Controls.Find("talleriaLabel172", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblVitaminB6 = frminfo.Controls.Find("talleriaLabel170", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblVitaminC = frminfo.Controls.Find("talleriaLabel168", true)[0] as TALLERIALabel;
+                        TALLERIALabel lblFolate = frminfo.Controls.Find("talleriaLabel166", true)[0] as TALLERIALabel;
 
                         // Every nutrient is scaled from the dish's reference weight to the weight
                         // entered in the grid, then rounded to 2 places. For example, energy 200
                         // at weight 100 with 150 g entered shows 300.00. A weight of 0 makes
                         // decimal division throw, and the catch then leaves the dialog unshown.
-                        talleriaLabel9.Text = decimal.Round(decimal.Parse(dr["energy_kcal"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel10.Text = decimal.Round(decimal.Parse(dr["protein"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel11.Text = decimal.Round(decimal.Parse(dr["fattiness"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel12.Text = decimal.Round(decimal.Parse(dr["glucide"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel13.Text = decimal.Round(decimal.Parse(dr["MUFA"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel14.Text = decimal.Round(decimal.Parse(dr["PUFA"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel15.Text = decimal.Round(decimal.Parse(dr["Cholesterol"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel16.Text = decimal.Round(decimal.Parse(dr["Diet_fiber"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel17.Text = decimal.Round(decimal.Parse(dr["Ca"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel18.Text = decimal.Round(decimal.Parse(dr["Fe"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel19.Text = decimal.Round(decimal.Parse(dr["Zn"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel20.Text = decimal.Round(decimal.Parse(dr["Se"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel21.Text = decimal.Round(decimal.Parse(dr["Vitamin_A"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel22.Text = decimal.Round(decimal.Parse(dr["Carotene"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel23.Text = decimal.Round(decimal.Parse(dr["vitamin_E_total"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel24.Text = decimal.Round(decimal.Parse(dr["Thiamin"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel25.Text = decimal.Round(decimal.Parse(dr["Riboflavin"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel26.Text = decimal.Round(decimal.Parse(dr["Vitamin_B6"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel27.Text = decimal.Round(decimal.Parse(dr["Vitamin_C"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
-                        talleriaLabel28.Text = decimal.Round(decimal.Parse(dr["Folate"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblEnergy.Text = decimal.Round(decimal.Parse(dr["energy_kcal"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblProtein.Text = decimal.Round(decimal.Parse(dr["protein"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblFattiness.Text = decimal.Round(decimal.Parse(dr["fattiness"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblGlucide.Text = decimal.Round(decimal.Parse(dr["glucide"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblMUFA.Text = decimal.Round(decimal.Parse(dr["MUFA"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblPUFA.Text = decimal.Round(decimal.Parse(dr["PUFA"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblCholesterol.Text = decimal.Round(decimal.Parse(dr["Cholesterol"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblDietFiber.Text = decimal.Round(decimal.Parse(dr["Diet_fiber"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblCa.Text = decimal.Round(decimal.Parse(dr["Ca"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblFe.Text = decimal.Round(decimal.Parse(dr["Fe"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblZn.Text = decimal.Round(decimal.Parse(dr["Zn"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblSe.Text = decimal.Round(decimal.Parse(dr["Se"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblVitaminA.Text = decimal.Round(decimal.Parse(dr["Vitamin_A"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblCarotene.Text = decimal.Round(decimal.Parse(dr["Carotene"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblVitaminE.Text = decimal.Round(decimal.Parse(dr["vitamin_E_total"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblThiamin.Text = decimal.Round(decimal.Parse(dr["Thiamin"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblRiboflavin.Text = decimal.Round(decimal.Parse(dr["Riboflavin"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblVitaminB6.Text = decimal.Round(decimal.Parse(dr["Vitamin_B6"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblVitaminC.Text = decimal.Round(decimal.Parse(dr["Vitamin_C"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
+                        lblFolate.Text = decimal.Round(decimal.Parse(dr["Folate"].ToString()) * Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells[1].Value) / decimal.Parse(dr["weight"].ToString()), 2).ToString();
 
                         // Sum of all ingredient amounts, used as the denominator for each
                         // ingredient's share below.
@@ -488,8 +488,8 @@ namespace BrataTo
                             dgvInfo.Rows[i].Cells[2].Value = w.ToString("F1");
                         }
 
-                        TALLERIALabel talleriaLabel32 = frminfo.Controls.Find("talleriaLabel238", true)[0] as TALLERIALabel;
-                        talleriaLabel32.Text = "注：" + dataGridView1.Rows[e.RowIndex].Cells[1].Value + "克" + dataGridView1.Rows[e.RowIndex].Cells[0].Value + "中的含量";
+                        TALLERIALabel lblNote = frminfo.Controls.Find("talleriaLabel238", true)[0] as TALLERIALabel;
+                        lblNote.Text = "注：" + dataGridView1.Rows[e.RowIndex].Cells[1].Value + "克" + dataGridView1.Rows[e.RowIndex].Cells[0].Value + "中的含量";
 
                         frminfo.ShowDialog();
                         frminfo.Dispose();
