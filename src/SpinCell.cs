@@ -8,9 +8,8 @@ namespace BrataTo
 	/// </summary>
     public class SpinCell : DataGridViewTextBoxCell
 	{
-		private SpinEditingControl dgvtbec;
-		private DataGridViewColumn dgvc;
-		private SpinColumn mdgvc;
+		private SpinEditingControl spinEditingControl;
+		private SpinColumn spinColumn;
 
         public SpinCell()
             : base()
@@ -25,24 +24,22 @@ namespace BrataTo
 				// Set the value of the editing control to the current cell value.
 				base.InitializeEditingControl(rowIndex, initialFormattedValue,
 					dataGridViewCellStyle);
-                dgvtbec = this.DataGridView.EditingControl as SpinEditingControl;
+                spinEditingControl = this.DataGridView.EditingControl as SpinEditingControl;
 
 				// A null or non-numeric cell value, such as the null a new row starts with, shows
 				// as 0, so the editor never keeps a previous cell's value.
 				decimal value;
 				decimal.TryParse(Convert.ToString(this.Value), out value);
-				dgvtbec.Value = value;
-                
-				dgvc=this.OwningColumn;
+				spinEditingControl.Value = value;
 
 				// Only a SpinColumn owner gets value-change forwarding; edits in other columns are
 				// not reported.
-				if(dgvc is SpinColumn)
+				if(this.OwningColumn is SpinColumn)
 				{
-					mdgvc=dgvc as SpinColumn;
+					spinColumn=this.OwningColumn as SpinColumn;
 					// Removed first, so that an edit started again on this cell adds it only once.
-					dgvtbec.ValueChanged-= new EventHandler(ctl_SpinEditingControlValueChanged);
-					dgvtbec.ValueChanged+= new EventHandler(ctl_SpinEditingControlValueChanged);
+					spinEditingControl.ValueChanged-= new EventHandler(ctl_SpinEditingControlValueChanged);
+					spinEditingControl.ValueChanged+= new EventHandler(ctl_SpinEditingControlValueChanged);
 				}
 			} 
 			catch 
@@ -57,9 +54,9 @@ namespace BrataTo
 		/// </summary>
 		public override void DetachEditingControl()
 		{
-			if (dgvtbec != null)
+			if (spinEditingControl != null)
 			{
-				dgvtbec.ValueChanged -= new EventHandler(ctl_SpinEditingControlValueChanged);
+				spinEditingControl.ValueChanged -= new EventHandler(ctl_SpinEditingControlValueChanged);
 			}
 			base.DetachEditingControl();
 		}
@@ -68,8 +65,8 @@ namespace BrataTo
 		{
 			// The value is stored on the column before the event is raised, so handlers see the
 			// new number.
-			mdgvc.DataGridViewColumnTextValue=dgvtbec.Value;
-			mdgvc.SpinColumn_SpinCellValueChanged(sender,e);
+			spinColumn.DataGridViewColumnTextValue=spinEditingControl.Value;
+			spinColumn.SpinColumn_SpinCellValueChanged(sender,e);
 		}
 
         public override System.Type EditType
