@@ -97,10 +97,10 @@ namespace BrataTo
             this.m_panelDrawing.SliceRelativeHeight = 0.25f;
             // Keeps the unscaled fat amount so the energy figures below use it, while the chart
             // draws a copy with the 1.9-scaled value; the caller's array stays as it was given.
-            decimal e = values[1];
+            decimal fat = values[1];
             decimal[] given = values;
             values = (decimal[])values.Clone();
-            values[1] = values[1] * Convert.ToDecimal(1.9);
+            values[1] = values[1] * 1.9m;
             SetValues();
             values = given;
             SetPieDisplacements();
@@ -109,13 +109,13 @@ namespace BrataTo
             // Energy uses 4 kcal per gram of protein and carbohydrate and 9 for fat. For 20, 10
             // and 50 the total is 80 + 90 + 200 = 370 kcal, and protein's share is 8000 / 370 ≈
             // 21.62%.
-            decimal totalkcal = (values[0] * 4) + (e * 9) + (values[2] * 4);
+            decimal totalkcal = (values[0] * 4) + (fat * 9) + (values[2] * 4);
             // With a zero total no division is done, and the previous tooltips, which start out
             // empty, are kept.
             if (totalkcal > 0)
             {
                 ToolTips[0] = "蛋白质供能：" + (values[0] * 4).ToString("N") + "kcal\r\n所占比例：" + ((100 * values[0] * 4)/ totalkcal).ToString("N") + "%\r\n推荐比例：10%到15%";
-                ToolTips[1] = "脂肪供能：" + (e * 9).ToString("N") + "kcal\r\n所占比例：" + ((100 * e * 9) / totalkcal).ToString("N") + "%\r\n推荐比例：20%到30%";
+                ToolTips[1] = "脂肪供能：" + (fat * 9).ToString("N") + "kcal\r\n所占比例：" + ((100 * fat * 9) / totalkcal).ToString("N") + "%\r\n推荐比例：20%到30%";
                 ToolTips[2] = "碳水化合物供能：" + (values[2] * 4).ToString("N") + "kcal\r\n所占比例：" + ((100 * values[2] * 4) / totalkcal).ToString("N") + "%\r\n推荐比例：50%到65%";
 
             }
