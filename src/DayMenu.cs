@@ -331,7 +331,7 @@ namespace BrataTo
             {
                 // The tree is looked up by the name "treeView1" anywhere on the parent form. If
                 // none exists, indexing the empty result throws, and the catch below tells the user.
-                System.Windows.Forms.TreeView treeView1 = this.FindForm().Controls.Find("treeView1", true)[0] as TreeView; ;
+                System.Windows.Forms.TreeView treeView1 = this.FindForm().Controls.Find("treeView1", true)[0] as TreeView;
 
                 TreeNode node = treeView1.SelectedNode;
                 // A node with no parent is a category, so only its child dish nodes can be added.
@@ -354,8 +354,7 @@ namespace BrataTo
                 }
                 // The id in cell 4 is the duplicate key within this meal only. The same dish may
                 // still appear in other meals.
-                bool bl = IsExistBillfare(menu, dr["id"].ToString());
-                if (bl)
+                if (IsExistBillfare(menu, dr["id"].ToString()))
                 {
                     new TALLERIAGlobal.frmMessageBox().ShowMessage("菜肴已经存在！");
                     return;

@@ -39,7 +39,7 @@ namespace BrataTo
         /// </summary>
         public void SetBillfare(string templet)
         {
-            alMain.Clear(); ;
+            alMain.Clear();
             alNotMain.Clear();
             dataGridView1.Rows.Clear();
             string[] temps = templet.Split('｝');
@@ -132,7 +132,7 @@ namespace BrataTo
             dataGridView1.Columns[1].Width = 100;
             dataGridView1.Columns[2].Width = 280;
             // Height is 30 px per row plus 45 for the header. Three dishes give 135.
-            this.Height = ((int)(alMain.Count + alNotMain.Count) * 30) + 45;
+            this.Height = ((alMain.Count + alNotMain.Count) * 30) + 45;
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace BrataTo
         /// </summary>
         public void SetBillfareOne(string templet)
         {
-            alMain.Clear(); ;
+            alMain.Clear();
             alNotMain.Clear();
             dataGridView1.Rows.Clear();
             string[] temps = templet.Split('｝');
@@ -217,7 +217,7 @@ namespace BrataTo
                 }
             }
             // Same height rule as SetBillfare: rows × 30 + 45.
-            this.Height = ((int)(alMain.Count + alNotMain.Count) * 30) + 45;
+            this.Height = ((alMain.Count + alNotMain.Count) * 30) + 45;
         }
 
         private string MenuToolTipText1 = "点击查看详细信息";
@@ -352,7 +352,7 @@ namespace BrataTo
                         dataGridView1.Rows.Remove(dataGridView1.Rows[e.RowIndex]);
                         // After a delete the height is recomputed with +58, not the +45 used by
                         // SetBillfare.
-                        this.Height = ((int)dataGridView1.Rows.Count * 30) + 58;
+                        this.Height = (dataGridView1.Rows.Count * 30) + 58;
                         if (DeleteBillfare != null)
                         {
                             DeleteBillfare(this, null);

@@ -91,7 +91,6 @@ namespace BrataTo
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TALLERIADayMenu));
             this.day_WanJia = new BrataTo.Menu();
             this.day_Wan = new BrataTo.Menu();
             this.Day_WuJIa = new BrataTo.Menu();
